@@ -1,0 +1,23 @@
+namespace CSharpSamples_Mirolin.OOP
+{
+    class Scoreboard
+    {
+        /// <summary>
+        /// Both Calculate methods match this signature.
+        /// </summary>
+        public delegate int GetScore(int second, int target);
+
+        public int CalculateAdultScore(int second, int target)
+        {
+            // For example, target 5 and second 10 give 50 - 20 = 30. Results can be negative.
+            int score = (target * 10) - (second * 2);
+            return score;
+        }
+
+        public int CalculateChildScore(int second, int target)
+        {
+            int score = (target * 15) - (second);
+            return score;
+        }
+    }
+}
