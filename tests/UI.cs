@@ -1,0 +1,28 @@
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Tests
+{
+    static class UI
+    {
+        public static T Open<T>() where T : Form, new()
+        {
+            var f = new T();
+            f.Show();
+            return f;
+        }
+
+        public static T Get<T>(this Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true)[0];
+        }
+
+        public static string Press(this Form f, string button, string result = "lblResult")
+        {
+            f.Get<Button>(button).PerformClick();
+            return f.Get<Control>(result).Text;
+        }
+    }
+}
