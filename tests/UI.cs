@@ -19,6 +19,11 @@ namespace Tests
             return (T)parent.Controls.Find(name, true)[0];
         }
 
+        public static T Field<T>(this object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(owner);
+        }
+
         public static string Press(this Form f, string button, string result = "lblResult")
         {
             f.Get<Button>(button).PerformClick();
