@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -22,6 +23,11 @@ namespace Tests
         public static T Field<T>(this object owner, string name)
         {
             return (T)owner.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(owner);
+        }
+
+        public static string[] Items(this Form f, string list = "lstResult")
+        {
+            return f.Get<ListBox>(list).Items.Cast<object>().Select(i => i.ToString()).ToArray();
         }
 
         public static string Press(this Form f, string button, string result = "lblResult")

@@ -1,11 +1,62 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using CSharpSamples_Mirolin.OOP;
 
+///<summary>
+///LINQ One-to-Many Projection
+///</summary>
 namespace CSharpSamples_Mirolin.Samples
 {
     public class FrmSample045 : Form
     {
+        #region Variables
+        private TextBox txtSkill;
+        private Button btnDo;
+        private ListBox lstResult;
+        #endregion
+
         public FrmSample045()
         {
+            InitializeComponent();
+        }
+
+        private void btnDo_Click(object sender, EventArgs e)
+        {
+            // The second from gives one line for each skill of each employee; null Skills are skipped.
+            IEnumerable<string> result = from emp in SampleData.Employees
+                                         where emp.Skills != null
+                                         from skill in emp.Skills
+                                         where txtSkill.Text == "" || skill.Contains(txtSkill.Text)
+                                         select emp.Name + " : " + skill;
+            lstResult.Items.Clear();
+            foreach (string line in result)
+                lstResult.Items.Add(line);
+        }
+
+        private void InitializeComponent()
+        {
+            this.txtSkill = new TextBox();
+            this.btnDo = new Button();
+            this.lstResult = new ListBox();
+            this.txtSkill.Location = new Point(262, 12);
+            this.txtSkill.Name = "txtSkill";
+            this.txtSkill.Size = new Size(150, 23);
+            this.btnDo.Location = new Point(12, 10);
+            this.btnDo.Name = "btnDo";
+            this.btnDo.Size = new Size(94, 28);
+            this.btnDo.Text = "انجام برنامه";
+            this.btnDo.Click += new EventHandler(this.btnDo_Click);
+            this.lstResult.Location = new Point(12, 44);
+            this.lstResult.Name = "lstResult";
+            this.lstResult.RightToLeft = RightToLeft.No;
+            this.lstResult.Size = new Size(400, 200);
+            this.Controls.AddRange(new Control[] { this.txtSkill, this.btnDo, this.lstResult });
+            this.ClientSize = new Size(424, 256);
+            this.Font = new Font("Tahoma", 9.75F);
+            this.RightToLeft = RightToLeft.Yes;
             this.Text = "LINQ One-to-Many Projection";
         }
     }

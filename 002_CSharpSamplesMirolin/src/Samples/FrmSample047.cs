@@ -1,11 +1,57 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
+using System.Drawing;
+using CSharpSamples_Mirolin.OOP;
 
+///<summary>
+///دسته بندی اطلاعات (Grouping) در LINQ
+///</summary>
 namespace CSharpSamples_Mirolin.Samples
 {
     public class FrmSample047 : Form
     {
+        #region Variables
+        private Button btnDo;
+        private ListBox lstResult;
+        #endregion
+
         public FrmSample047()
         {
+            InitializeComponent();
+        }
+
+        private void btnDo_Click(object sender, EventArgs e)
+        {
+            IEnumerable<IGrouping<string, StockItem>> groups = from item in SampleData.StockItems
+                                                               group item by item.Category;
+            lstResult.Items.Clear();
+            foreach (IGrouping<string, StockItem> group in groups)
+            {
+                lstResult.Items.Add(group.Key);
+                foreach (StockItem item in group)
+                    lstResult.Items.Add("    " + item.Name + " : " + item.Price);
+            }
+        }
+
+        private void InitializeComponent()
+        {
+            this.btnDo = new Button();
+            this.lstResult = new ListBox();
+            this.btnDo.Location = new Point(12, 10);
+            this.btnDo.Name = "btnDo";
+            this.btnDo.Size = new Size(94, 28);
+            this.btnDo.Text = "انجام برنامه";
+            this.btnDo.Click += new EventHandler(this.btnDo_Click);
+            this.lstResult.Location = new Point(12, 44);
+            this.lstResult.Name = "lstResult";
+            this.lstResult.RightToLeft = RightToLeft.No;
+            this.lstResult.Size = new Size(400, 200);
+            this.Controls.AddRange(new Control[] { this.btnDo, this.lstResult });
+            this.ClientSize = new Size(424, 256);
+            this.Font = new Font("Tahoma", 9.75F);
+            this.RightToLeft = RightToLeft.Yes;
             this.Text = "دسته بندی اطلاعات (Grouping) در LINQ";
         }
     }
