@@ -10,9 +10,12 @@ fi
 dotnet build tests/Tests.csproj -c Release -nologo -v q
 d=90; while [ -e /tmp/.X11-unix/X$d ] || [ -e /tmp/.X$d-lock ]; do d=$((d+1)); done
 Xvfb :$d -screen 0 1280x1024x24 >/dev/null 2>&1 & xvfb=$!
-trap 'kill $xvfb 2>/dev/null' EXIT
+port=$(python3 -c 'import socket; s=socket.socket(); s.bind(("127.0.0.1", 0)); print(s.getsockname()[1])')
+python3 stubs/sqlserver.py "$port" & sql=$!
+trap 'kill $xvfb $sql 2>/dev/null' EXIT
 sleep 1
 export DISPLAY=:$d
+export LIBRARY_DB="Data Source=127.0.0.1,$port;Initial Catalog=Library_DB;User ID=sa;Password=stand-in;"
 runner="$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 set +e
 mono "$runner" tests/bin/Release/net48/Tests.dll -noappdomain | tee /tmp/xunit-$$.log

@@ -1,5 +1,6 @@
 using System.Linq;
 using System.Windows.Forms;
+using CSharpSamples_Mirolin.OOP;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -8,6 +9,12 @@ namespace Tests
 {
     static class UI
     {
+        static UI()
+        {
+            // As Program.Main does: the database samples use the stand-in that test.sh starts.
+            PublicVariables.CnString = System.Environment.GetEnvironmentVariable("LIBRARY_DB");
+        }
+
         public static T Open<T>() where T : Form, new()
         {
             var f = new T();
