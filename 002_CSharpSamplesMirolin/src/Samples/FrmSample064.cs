@@ -1,11 +1,99 @@
+using System;
+using System.IO;
 using System.Windows.Forms;
+using System.Drawing;
 
+///<summary>
+///کار با فایلهای متنی در سی شارپ
+///</summary>
 namespace CSharpSamples_Mirolin.Samples
 {
     public class FrmSample064 : Form
     {
+        #region Variables
+        private TextBox txtPath;
+        private TextBox txtContent;
+        private Button btnWrite;
+        private Button btnAppend;
+        private Button btnRead;
+        private Label lblResult;
+        #endregion
+
         public FrmSample064()
         {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// btnWrite replaces the file's text; btnAppend, sharing this handler, adds to its end.
+        /// </summary>
+        private void btnWrite_Click(object sender, EventArgs e)
+        {
+            using (StreamWriter writer = new StreamWriter(txtPath.Text, sender == btnAppend))
+            {
+                writer.Write(txtContent.Text);
+            }
+            lblResult.Text = "متن در فایل " + txtPath.Text + " نوشته شد";
+        }
+
+        private void btnRead_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                using (StreamReader reader = new StreamReader(txtPath.Text))
+                {
+                    txtContent.Text = reader.ReadToEnd();
+                }
+                lblResult.Text = "فایل " + txtPath.Text + " خوانده شد";
+            }
+            catch (FileNotFoundException)
+            {
+                lblResult.Text = "فایل " + txtPath.Text + " وجود ندارد";
+            }
+        }
+
+        private void InitializeComponent()
+        {
+            this.txtPath = new TextBox();
+            this.txtContent = new TextBox();
+            this.btnWrite = new Button();
+            this.btnAppend = new Button();
+            this.btnRead = new Button();
+            this.lblResult = new Label();
+            this.txtPath.Location = new Point(12, 12);
+            this.txtPath.Name = "txtPath";
+            this.txtPath.RightToLeft = RightToLeft.No;
+            this.txtPath.Size = new Size(400, 23);
+            this.txtPath.Text = "sample.txt";
+            this.txtContent.Location = new Point(12, 42);
+            this.txtContent.Multiline = true;
+            this.txtContent.Name = "txtContent";
+            this.txtContent.ScrollBars = ScrollBars.Vertical;
+            this.txtContent.Size = new Size(400, 150);
+            this.btnWrite.Location = new Point(312, 198);
+            this.btnWrite.Name = "btnWrite";
+            this.btnWrite.Size = new Size(100, 28);
+            this.btnWrite.Text = "نوشتن";
+            this.btnWrite.Click += new EventHandler(this.btnWrite_Click);
+            this.btnAppend.Location = new Point(206, 198);
+            this.btnAppend.Name = "btnAppend";
+            this.btnAppend.Size = new Size(100, 28);
+            this.btnAppend.Text = "افزودن به انتها";
+            this.btnAppend.Click += new EventHandler(this.btnWrite_Click);
+            this.btnRead.Location = new Point(100, 198);
+            this.btnRead.Name = "btnRead";
+            this.btnRead.Size = new Size(100, 28);
+            this.btnRead.Text = "خواندن";
+            this.btnRead.Click += new EventHandler(this.btnRead_Click);
+            this.lblResult.BackColor = Color.FromArgb(255, 255, 192);
+            this.lblResult.Location = new Point(12, 232);
+            this.lblResult.Name = "lblResult";
+            this.lblResult.Size = new Size(400, 30);
+            this.lblResult.TextAlign = ContentAlignment.MiddleCenter;
+            this.Controls.AddRange(new Control[] { this.txtPath, this.txtContent, this.btnWrite, this.btnAppend, this.btnRead, this.lblResult });
+            this.ClientSize = new Size(424, 274);
+            this.Font = new Font("Tahoma", 9.75F);
+            this.RightToLeft = RightToLeft.Yes;
             this.Text = "کار با فایلهای متنی در سی شارپ";
         }
     }
