@@ -84,7 +84,13 @@ def run(sql, params, last):
 
 
 def batch(sql, params=None):
-    statements = [s for s in re.split(r";\s*(?=\S)", sql.strip()) if s.strip()] or [""]
+    # A semicolon ends a statement only where SQLite says the text so far is complete, not inside a string.
+    statements, text = [], ""
+    for part in sql.split(";"):
+        text += part + ";"
+        if sqlite3.complete_statement(text):
+            statements.append(text); text = ""
+    statements = [s for s in statements + [text] if s.strip(" ;\r\n\t")] or [""]
     return b"".join(run(s, params, i == len(statements) - 1) for i, s in enumerate(statements))
 
 
