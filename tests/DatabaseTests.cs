@@ -23,12 +23,13 @@ namespace Tests
             }
         }
 
-        static DataTable ReadAll()
+        static string[] ReadAll()
         {
             using (var f = UI.Open<FrmSample052>())
             {
                 f.Press("btnDo");
-                return (DataTable)f.Get<DataGridView>("dataGridView1").DataSource;
+                var table = (DataTable)f.Get<DataGridView>("dataGridView1").DataSource;
+                return table.Rows.Cast<DataRow>().Select(r => r["Title"] + "/" + r["Author"]).ToArray();
             }
         }
 
@@ -37,7 +38,7 @@ namespace Tests
         {
             Assert.EndsWith(": 1", Insert("Kelileh", "Nasrollah"));
             Assert.EndsWith(": 1", Insert("Golestan", "Saadi"));
-            var rows = ReadAll().Rows.Cast<DataRow>().Select(r => r["Title"] + "/" + r["Author"]).ToList();
+            var rows = ReadAll();
             Assert.Contains("Kelileh/Nasrollah", rows);
             Assert.Contains("Golestan/Saadi", rows);
         }
@@ -45,9 +46,9 @@ namespace Tests
         [Fact]
         public void Sample053_EmptyTitleIsReported_AndNothingInserted()
         {
-            int before = ReadAll().Rows.Count;
+            int before = ReadAll().Length;
             Assert.Equal("عنوان کتاب را وارد کنید", Insert(" ", "Nobody"));
-            Assert.Equal(before, ReadAll().Rows.Count);
+            Assert.Equal(before, ReadAll().Length);
         }
 
         [Fact]
@@ -62,10 +63,10 @@ namespace Tests
                 Assert.Equal("Shahnameh", f.Get<TextBox>("txtTitle").Text);
                 f.Get<TextBox>("txtAuthor").Text = "Abolghasem Ferdowsi";
                 Assert.EndsWith(": 1", f.Press("btnUpdate"));
-                Assert.Contains("Shahnameh/Abolghasem Ferdowsi", ReadAll().Rows.Cast<DataRow>().Select(r => r["Title"] + "/" + r["Author"]));
+                Assert.Contains("Shahnameh/Abolghasem Ferdowsi", ReadAll());
                 grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().Last().Cells["Title"];
                 Assert.EndsWith(": 1", f.Press("btnDelete"));
-                Assert.DoesNotContain("Shahnameh", ReadAll().Rows.Cast<DataRow>().Select(r => r["Title"]));
+                Assert.DoesNotContain(ReadAll(), book => book.StartsWith("Shahnameh/"));
                 Assert.DoesNotContain("Shahnameh", grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Title"].Value));
             }
         }

@@ -12,7 +12,9 @@ namespace Tests
         static UI()
         {
             // As Program.Main does: the database samples use the stand-in that test.sh starts.
-            PublicVariables.CnString = System.Environment.GetEnvironmentVariable("LIBRARY_DB");
+            string libraryDb = System.Environment.GetEnvironmentVariable("LIBRARY_DB");
+            if (!string.IsNullOrEmpty(libraryDb))
+                PublicVariables.CnString = libraryDb;
         }
 
         public static T Open<T>() where T : Form, new()
