@@ -59,6 +59,13 @@ namespace Tests
                 content.Text = "";
                 f.Press("btnRead");
                 Assert.Equal("onetwo", content.Text);
+                foreach (var button in new[] { "btnWrite", "btnAppend", "btnRead" })
+                {
+                    f.Get<TextBox>("txtPath").Text = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString(), "x.txt");
+                    Assert.StartsWith("پوشه فایل", f.Press(button));
+                    f.Get<TextBox>("txtPath").Text = "";
+                    Assert.Equal("مسیر فایل نامعتبر است", f.Press(button));
+                }
             }
             File.Delete(path);
         }

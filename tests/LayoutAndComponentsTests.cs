@@ -20,6 +20,9 @@ namespace Tests
                 var table = f.Get<TableLayoutPanel>("tableLayoutPanel1");
                 Assert.Equal(6, table.Controls.Count);
                 Assert.Equal("1,2", table.GetControlFromPosition(2, 1).Text);
+                f.Get<TextBox>("txtRows").Text = "-2";
+                f.Get<Button>("btnDo").PerformClick();
+                Assert.Empty(table.Controls);
             }
         }
 
@@ -79,6 +82,7 @@ namespace Tests
         {
             using (var f = UI.Open<FrmSample019>())
             {
+                Assert.Equal("برای نمایش بالن متنی وارد کنید", f.Press("btnBalloon"));
                 f.Get<TextBox>("txtText").Text = "Hello";
                 Assert.Equal("متن : Hello    نمایان : بله", f.Press("btnShow"));
                 Assert.Equal("متن : Hello    نمایان : خیر", f.Press("btnHide"));

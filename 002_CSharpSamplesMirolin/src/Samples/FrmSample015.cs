@@ -28,6 +28,8 @@ namespace CSharpSamples_Mirolin.Samples
             int rows = 0, columns = 0;
             int.TryParse(txtRows.Text, out rows);
             int.TryParse(txtColumns.Text, out columns);
+            rows = Math.Max(rows, 0);
+            columns = Math.Max(columns, 0);
             tableLayoutPanel1.Controls.Clear();
             tableLayoutPanel1.RowStyles.Clear();
             tableLayoutPanel1.ColumnStyles.Clear();

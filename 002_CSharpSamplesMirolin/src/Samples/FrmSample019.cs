@@ -49,7 +49,10 @@ namespace CSharpSamples_Mirolin.Samples
 
         private void btnBalloon_Click(object sender, EventArgs e)
         {
-            notifyIcon1.ShowBalloonTip(3000, this.Text, txtText.Text, ToolTipIcon.Info);
+            if (txtText.Text == "")
+                lblResult.Text = "برای نمایش بالن متنی وارد کنید";
+            else
+                notifyIcon1.ShowBalloonTip(3000, this.Text, txtText.Text, ToolTipIcon.Info);
         }
 
         protected override void Dispose(bool disposing)

@@ -31,9 +31,18 @@ namespace CSharpSamples_Mirolin.Samples
 
         private void btnCreate_Click(object sender, EventArgs e)
         {
-            int.TryParse(txtUpperBound.Text, out upperBound);
-            indexer = new ClsIndexer(upperBound);
-            lblResult.Text = "اندیسهای 0 تا " + upperBound;
+            int bound = 0;
+            int.TryParse(txtUpperBound.Text, out bound);
+            try
+            {
+                indexer = new ClsIndexer(bound);
+                upperBound = bound;
+                lblResult.Text = "اندیسهای 0 تا " + upperBound;
+            }
+            catch (Exception ex)
+            {
+                lblResult.Text = ex.Message;
+            }
         }
 
         private void btnSet_Click(object sender, EventArgs e)

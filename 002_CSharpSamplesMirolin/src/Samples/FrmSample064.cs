@@ -29,11 +29,18 @@ namespace CSharpSamples_Mirolin.Samples
         /// </summary>
         private void btnWrite_Click(object sender, EventArgs e)
         {
-            using (StreamWriter writer = new StreamWriter(txtPath.Text, sender == btnAppend))
+            try
             {
-                writer.Write(txtContent.Text);
+                using (StreamWriter writer = new StreamWriter(txtPath.Text, sender == btnAppend))
+                {
+                    writer.Write(txtContent.Text);
+                }
+                lblResult.Text = "متن در فایل " + txtPath.Text + " نوشته شد";
             }
-            lblResult.Text = "متن در فایل " + txtPath.Text + " نوشته شد";
+            catch (Exception ex) when (ex is DirectoryNotFoundException || ex is ArgumentException)
+            {
+                ShowPathError(ex);
+            }
         }
 
         private void btnRead_Click(object sender, EventArgs e)
@@ -50,6 +57,18 @@ namespace CSharpSamples_Mirolin.Samples
             {
                 lblResult.Text = "فایل " + txtPath.Text + " وجود ندارد";
             }
+            catch (Exception ex) when (ex is DirectoryNotFoundException || ex is ArgumentException)
+            {
+                ShowPathError(ex);
+            }
+        }
+
+        private void ShowPathError(Exception ex)
+        {
+            if (ex is ArgumentException)
+                lblResult.Text = "مسیر فایل نامعتبر است";
+            else
+                lblResult.Text = "پوشه فایل " + txtPath.Text + " وجود ندارد";
         }
 
         private void InitializeComponent()
