@@ -13,6 +13,7 @@ namespace CSharpSamples_Mirolin.Samples
         private TextBox txtA;
         private TextBox txtB;
         private TextBox txtC;
+        private Label label1;
         private Button btnDo;
         private Label lblResult;
         #endregion
@@ -56,6 +57,10 @@ namespace CSharpSamples_Mirolin.Samples
             this.txtC = new TextBox();
             this.btnDo = new Button();
             this.lblResult = new Label();
+            this.label1 = new Label();
+            this.label1.AutoSize = true;
+            this.label1.Location = new Point(418, 15);
+            this.label1.Text = "مقدار اول، دوم و سوم";
             this.txtA.Location = new Point(312, 12);
             this.txtA.Name = "txtA";
             this.txtA.Size = new Size(100, 23);
@@ -76,8 +81,8 @@ namespace CSharpSamples_Mirolin.Samples
             this.lblResult.RightToLeft = RightToLeft.No;
             this.lblResult.Size = new Size(400, 40);
             this.lblResult.TextAlign = ContentAlignment.MiddleCenter;
-            this.Controls.AddRange(new Control[] { this.txtA, this.txtB, this.txtC, this.btnDo, this.lblResult });
-            this.ClientSize = new Size(424, 100);
+            this.Controls.AddRange(new Control[] { this.label1, this.txtA, this.txtB, this.txtC, this.btnDo, this.lblResult });
+            this.ClientSize = new Size(566, 100);
             this.Font = new Font("Tahoma", 9.75F);
             this.RightToLeft = RightToLeft.Yes;
             this.Text = " برنامه نویسی شیءگرا : Method Overloading ";

@@ -14,6 +14,8 @@ namespace CSharpSamples_Mirolin.Samples
         private TextBox txtUpperBound;
         private TextBox txtIndex;
         private TextBox txtValue;
+        private Label label1;
+        private Label label2;
         private Button btnCreate;
         private Button btnSet;
         private Button btnDo;
@@ -77,6 +79,11 @@ namespace CSharpSamples_Mirolin.Samples
             this.btnDo = new Button();
             this.lstItems = new ListBox();
             this.lblResult = new Label();
+            this.label1 = new Label();
+            this.label2 = new Label();
+            this.label1.AutoSize = true;
+            this.label1.Location = new Point(418, 15);
+            this.label1.Text = "حد بالای اندیس";
             this.txtUpperBound.Location = new Point(312, 12);
             this.txtUpperBound.Name = "txtUpperBound";
             this.txtUpperBound.Size = new Size(100, 23);
@@ -86,6 +93,9 @@ namespace CSharpSamples_Mirolin.Samples
             this.btnCreate.Size = new Size(100, 28);
             this.btnCreate.Text = "ساخت";
             this.btnCreate.Click += new EventHandler(this.btnCreate_Click);
+            this.label2.AutoSize = true;
+            this.label2.Location = new Point(418, 49);
+            this.label2.Text = "اندیس و مقدار";
             this.txtIndex.Location = new Point(312, 46);
             this.txtIndex.Name = "txtIndex";
             this.txtIndex.Size = new Size(100, 23);
@@ -110,8 +120,8 @@ namespace CSharpSamples_Mirolin.Samples
             this.lstItems.Location = new Point(12, 116);
             this.lstItems.Name = "lstItems";
             this.lstItems.Size = new Size(400, 160);
-            this.Controls.AddRange(new Control[] { this.txtUpperBound, this.btnCreate, this.txtIndex, this.txtValue, this.btnSet, this.btnDo, this.lblResult, this.lstItems });
-            this.ClientSize = new Size(424, 288);
+            this.Controls.AddRange(new Control[] { this.label1, this.txtUpperBound, this.btnCreate, this.label2, this.txtIndex, this.txtValue, this.btnSet, this.btnDo, this.lblResult, this.lstItems });
+            this.ClientSize = new Size(530, 288);
             this.Font = new Font("Tahoma", 9.75F);
             this.RightToLeft = RightToLeft.Yes;
             this.Text = " برنامه نویسی شیءگرا : Indexer";

@@ -13,6 +13,7 @@ namespace CSharpSamples_Mirolin.Samples
         #region Variables
         private TextBox txtKey;
         private TextBox txtValue;
+        private Label label1;
         private Button btnAdd;
         private Button btnFind;
         private ListBox lstItems;
@@ -57,6 +58,10 @@ namespace CSharpSamples_Mirolin.Samples
             this.btnFind = new Button();
             this.lstItems = new ListBox();
             this.lblResult = new Label();
+            this.label1 = new Label();
+            this.label1.AutoSize = true;
+            this.label1.Location = new Point(418, 15);
+            this.label1.Text = "کلمه و معنی";
             this.txtKey.Location = new Point(312, 12);
             this.txtKey.Name = "txtKey";
             this.txtKey.Size = new Size(100, 23);
@@ -81,8 +86,8 @@ namespace CSharpSamples_Mirolin.Samples
             this.lstItems.Location = new Point(12, 80);
             this.lstItems.Name = "lstItems";
             this.lstItems.Size = new Size(400, 160);
-            this.Controls.AddRange(new Control[] { this.txtKey, this.txtValue, this.btnAdd, this.btnFind, this.lblResult, this.lstItems });
-            this.ClientSize = new Size(424, 252);
+            this.Controls.AddRange(new Control[] { this.label1, this.txtKey, this.txtValue, this.btnAdd, this.btnFind, this.lblResult, this.lstItems });
+            this.ClientSize = new Size(510, 252);
             this.Font = new Font("Tahoma", 9.75F);
             this.RightToLeft = RightToLeft.Yes;
             this.Text = "Generic Types : Dictionary<TKey, TValue>";

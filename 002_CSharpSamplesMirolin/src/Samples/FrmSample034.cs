@@ -17,6 +17,8 @@ namespace CSharpSamples_Mirolin.Samples
         private TextBox txtString1;
         private TextBox txtString2;
         private TextBox txtString3;
+        private Label label1;
+        private Label label2;
         private Button btnDo;
         private Label lblResult;
         #endregion
@@ -55,6 +57,11 @@ namespace CSharpSamples_Mirolin.Samples
             this.txtString3 = new TextBox();
             this.btnDo = new Button();
             this.lblResult = new Label();
+            this.label1 = new Label();
+            this.label2 = new Label();
+            this.label1.AutoSize = true;
+            this.label1.Location = new Point(418, 15);
+            this.label1.Text = "سه عدد";
             this.txtInt1.Location = new Point(312, 12);
             this.txtInt1.Name = "txtInt1";
             this.txtInt1.Size = new Size(100, 23);
@@ -64,6 +71,9 @@ namespace CSharpSamples_Mirolin.Samples
             this.txtInt3.Location = new Point(100, 12);
             this.txtInt3.Name = "txtInt3";
             this.txtInt3.Size = new Size(100, 23);
+            this.label2.AutoSize = true;
+            this.label2.Location = new Point(418, 47);
+            this.label2.Text = "سه متن";
             this.txtString1.Location = new Point(312, 44);
             this.txtString1.Name = "txtString1";
             this.txtString1.Size = new Size(100, 23);
@@ -84,8 +94,8 @@ namespace CSharpSamples_Mirolin.Samples
             this.lblResult.RightToLeft = RightToLeft.No;
             this.lblResult.Size = new Size(400, 50);
             this.lblResult.TextAlign = ContentAlignment.MiddleCenter;
-            this.Controls.AddRange(new Control[] { this.txtInt1, this.txtInt2, this.txtInt3, this.txtString1, this.txtString2, this.txtString3, this.btnDo, this.lblResult });
-            this.ClientSize = new Size(424, 138);
+            this.Controls.AddRange(new Control[] { this.label1, this.txtInt1, this.txtInt2, this.txtInt3, this.label2, this.txtString1, this.txtString2, this.txtString3, this.btnDo, this.lblResult });
+            this.ClientSize = new Size(490, 138);
             this.Font = new Font("Tahoma", 9.75F);
             this.RightToLeft = RightToLeft.Yes;
             this.Text = "Generic Types : Generic Class";

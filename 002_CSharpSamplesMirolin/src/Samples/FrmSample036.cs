@@ -13,6 +13,7 @@ namespace CSharpSamples_Mirolin.Samples
     {
         #region Variables
         private TextBox txtNumbers;
+        private Label label1;
         private Button btnDo;
         private ListBox lstResult;
         #endregion
@@ -43,6 +44,10 @@ namespace CSharpSamples_Mirolin.Samples
             this.txtNumbers = new TextBox();
             this.btnDo = new Button();
             this.lstResult = new ListBox();
+            this.label1 = new Label();
+            this.label1.AutoSize = true;
+            this.label1.Location = new Point(418, 15);
+            this.label1.Text = "اعداد، جدا شده با کاما";
             this.txtNumbers.Location = new Point(112, 12);
             this.txtNumbers.Name = "txtNumbers";
             this.txtNumbers.RightToLeft = RightToLeft.No;
@@ -56,8 +61,8 @@ namespace CSharpSamples_Mirolin.Samples
             this.lstResult.Location = new Point(12, 44);
             this.lstResult.Name = "lstResult";
             this.lstResult.Size = new Size(400, 200);
-            this.Controls.AddRange(new Control[] { this.txtNumbers, this.btnDo, this.lstResult });
-            this.ClientSize = new Size(424, 256);
+            this.Controls.AddRange(new Control[] { this.label1, this.txtNumbers, this.btnDo, this.lstResult });
+            this.ClientSize = new Size(566, 256);
             this.Font = new Font("Tahoma", 9.75F);
             this.RightToLeft = RightToLeft.Yes;
             this.Text = "What is LINQ?";

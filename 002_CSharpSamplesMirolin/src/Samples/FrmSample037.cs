@@ -12,6 +12,7 @@ namespace CSharpSamples_Mirolin.Samples
         #region Variables
         private TextBox txtNumber1;
         private TextBox txtNumber2;
+        private Label label1;
         private Button btnDo;
         private Label lblResult;
         #endregion
@@ -38,6 +39,10 @@ namespace CSharpSamples_Mirolin.Samples
             this.txtNumber2 = new TextBox();
             this.btnDo = new Button();
             this.lblResult = new Label();
+            this.label1 = new Label();
+            this.label1.AutoSize = true;
+            this.label1.Location = new Point(418, 15);
+            this.label1.Text = "عدد اول و دوم";
             this.txtNumber1.Location = new Point(262, 12);
             this.txtNumber1.Name = "txtNumber1";
             this.txtNumber1.Size = new Size(150, 23);
@@ -55,8 +60,8 @@ namespace CSharpSamples_Mirolin.Samples
             this.lblResult.RightToLeft = RightToLeft.No;
             this.lblResult.Size = new Size(400, 60);
             this.lblResult.TextAlign = ContentAlignment.MiddleCenter;
-            this.Controls.AddRange(new Control[] { this.txtNumber1, this.txtNumber2, this.btnDo, this.lblResult });
-            this.ClientSize = new Size(424, 118);
+            this.Controls.AddRange(new Control[] { this.label1, this.txtNumber1, this.txtNumber2, this.btnDo, this.lblResult });
+            this.ClientSize = new Size(520, 118);
             this.Font = new Font("Tahoma", 9.75F);
             this.RightToLeft = RightToLeft.Yes;
             this.Text = "Lambda Expressions";

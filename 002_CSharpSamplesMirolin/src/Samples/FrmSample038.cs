@@ -14,6 +14,7 @@ namespace CSharpSamples_Mirolin.Samples
         #region Variables
         private TextBox txtNumbers;
         private TextBox txtMin;
+        private Label label1;
         private Button btnDo;
         private ListBox lstResult;
         #endregion
@@ -45,6 +46,10 @@ namespace CSharpSamples_Mirolin.Samples
             this.txtMin = new TextBox();
             this.btnDo = new Button();
             this.lstResult = new ListBox();
+            this.label1 = new Label();
+            this.label1.AutoSize = true;
+            this.label1.Location = new Point(418, 15);
+            this.label1.Text = "اعداد و حداقل";
             this.txtNumbers.Location = new Point(162, 12);
             this.txtNumbers.Name = "txtNumbers";
             this.txtNumbers.RightToLeft = RightToLeft.No;
@@ -62,8 +67,8 @@ namespace CSharpSamples_Mirolin.Samples
             this.lstResult.Location = new Point(12, 44);
             this.lstResult.Name = "lstResult";
             this.lstResult.Size = new Size(400, 200);
-            this.Controls.AddRange(new Control[] { this.txtNumbers, this.txtMin, this.btnDo, this.lstResult });
-            this.ClientSize = new Size(424, 256);
+            this.Controls.AddRange(new Control[] { this.label1, this.txtNumbers, this.txtMin, this.btnDo, this.lstResult });
+            this.ClientSize = new Size(520, 256);
             this.Font = new Font("Tahoma", 9.75F);
             this.RightToLeft = RightToLeft.Yes;
             this.Text = "Lambda Expressions in LINQ";

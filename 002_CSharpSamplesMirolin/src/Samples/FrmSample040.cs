@@ -14,6 +14,7 @@ namespace CSharpSamples_Mirolin.Samples
     {
         #region Variables
         private TextBox txtMinSalary;
+        private Label label1;
         private Button btnDo;
         private ListBox lstResult;
         #endregion
@@ -41,6 +42,10 @@ namespace CSharpSamples_Mirolin.Samples
             this.txtMinSalary = new TextBox();
             this.btnDo = new Button();
             this.lstResult = new ListBox();
+            this.label1 = new Label();
+            this.label1.AutoSize = true;
+            this.label1.Location = new Point(418, 15);
+            this.label1.Text = "حداقل حقوق";
             this.txtMinSalary.Location = new Point(262, 12);
             this.txtMinSalary.Name = "txtMinSalary";
             this.txtMinSalary.Size = new Size(150, 23);
@@ -54,8 +59,8 @@ namespace CSharpSamples_Mirolin.Samples
             this.lstResult.Name = "lstResult";
             this.lstResult.RightToLeft = RightToLeft.No;
             this.lstResult.Size = new Size(400, 200);
-            this.Controls.AddRange(new Control[] { this.txtMinSalary, this.btnDo, this.lstResult });
-            this.ClientSize = new Size(424, 256);
+            this.Controls.AddRange(new Control[] { this.label1, this.txtMinSalary, this.btnDo, this.lstResult });
+            this.ClientSize = new Size(515, 256);
             this.Font = new Font("Tahoma", 9.75F);
             this.RightToLeft = RightToLeft.Yes;
             this.Text = "LINQ - Custom Class";

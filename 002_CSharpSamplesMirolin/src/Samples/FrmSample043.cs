@@ -14,6 +14,7 @@ namespace CSharpSamples_Mirolin.Samples
     {
         #region Variables
         private TextBox txtMinYearly;
+        private Label label1;
         private Button btnDo;
         private ListBox lstResult;
         #endregion
@@ -42,6 +43,10 @@ namespace CSharpSamples_Mirolin.Samples
             this.txtMinYearly = new TextBox();
             this.btnDo = new Button();
             this.lstResult = new ListBox();
+            this.label1 = new Label();
+            this.label1.AutoSize = true;
+            this.label1.Location = new Point(418, 15);
+            this.label1.Text = "حداقل حقوق سالانه";
             this.txtMinYearly.Location = new Point(262, 12);
             this.txtMinYearly.Name = "txtMinYearly";
             this.txtMinYearly.Size = new Size(150, 23);
@@ -55,8 +60,8 @@ namespace CSharpSamples_Mirolin.Samples
             this.lstResult.Name = "lstResult";
             this.lstResult.RightToLeft = RightToLeft.No;
             this.lstResult.Size = new Size(400, 200);
-            this.Controls.AddRange(new Control[] { this.txtMinYearly, this.btnDo, this.lstResult });
-            this.ClientSize = new Size(424, 256);
+            this.Controls.AddRange(new Control[] { this.label1, this.txtMinYearly, this.btnDo, this.lstResult });
+            this.ClientSize = new Size(550, 256);
             this.Font = new Font("Tahoma", 9.75F);
             this.RightToLeft = RightToLeft.Yes;
             this.Text = "ساده تر کردن پرس و جوها با شرط Let ";

@@ -14,6 +14,7 @@ namespace CSharpSamples_Mirolin.Samples
     {
         #region Variables
         private TextBox txtSkill;
+        private Label label1;
         private Button btnDo;
         private ListBox lstResult;
         #endregion
@@ -41,6 +42,10 @@ namespace CSharpSamples_Mirolin.Samples
             this.txtSkill = new TextBox();
             this.btnDo = new Button();
             this.lstResult = new ListBox();
+            this.label1 = new Label();
+            this.label1.AutoSize = true;
+            this.label1.Location = new Point(418, 15);
+            this.label1.Text = "مهارت";
             this.txtSkill.Location = new Point(262, 12);
             this.txtSkill.Name = "txtSkill";
             this.txtSkill.Size = new Size(150, 23);
@@ -53,8 +58,8 @@ namespace CSharpSamples_Mirolin.Samples
             this.lstResult.Name = "lstResult";
             this.lstResult.RightToLeft = RightToLeft.No;
             this.lstResult.Size = new Size(400, 200);
-            this.Controls.AddRange(new Control[] { this.txtSkill, this.btnDo, this.lstResult });
-            this.ClientSize = new Size(424, 256);
+            this.Controls.AddRange(new Control[] { this.label1, this.txtSkill, this.btnDo, this.lstResult });
+            this.ClientSize = new Size(480, 256);
             this.Font = new Font("Tahoma", 9.75F);
             this.RightToLeft = RightToLeft.Yes;
             this.Text = "LINQ One-to-Many Projection";

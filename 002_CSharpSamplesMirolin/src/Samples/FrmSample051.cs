@@ -13,6 +13,8 @@ namespace CSharpSamples_Mirolin.Samples
         #region Variables
         private TextBox txtPattern;
         private TextBox txtInput;
+        private Label label1;
+        private Label label2;
         private Button btnDo;
         private Label lblResult;
         private ListBox lstResult;
@@ -46,6 +48,11 @@ namespace CSharpSamples_Mirolin.Samples
             this.btnDo = new Button();
             this.lblResult = new Label();
             this.lstResult = new ListBox();
+            this.label1 = new Label();
+            this.label2 = new Label();
+            this.label1.AutoSize = true;
+            this.label1.Location = new Point(418, 15);
+            this.label1.Text = "الگو";
             this.txtPattern.Location = new Point(112, 12);
             this.txtPattern.Name = "txtPattern";
             this.txtPattern.RightToLeft = RightToLeft.No;
@@ -56,6 +63,9 @@ namespace CSharpSamples_Mirolin.Samples
             this.btnDo.Size = new Size(94, 28);
             this.btnDo.Text = "انجام برنامه";
             this.btnDo.Click += new EventHandler(this.btnDo_Click);
+            this.label2.AutoSize = true;
+            this.label2.Location = new Point(418, 47);
+            this.label2.Text = "متن";
             this.txtInput.Location = new Point(12, 44);
             this.txtInput.Name = "txtInput";
             this.txtInput.RightToLeft = RightToLeft.No;
@@ -70,8 +80,8 @@ namespace CSharpSamples_Mirolin.Samples
             this.lstResult.Name = "lstResult";
             this.lstResult.RightToLeft = RightToLeft.No;
             this.lstResult.Size = new Size(400, 150);
-            this.Controls.AddRange(new Control[] { this.txtPattern, this.btnDo, this.txtInput, this.lblResult, this.lstResult });
-            this.ClientSize = new Size(424, 282);
+            this.Controls.AddRange(new Control[] { this.label1, this.txtPattern, this.btnDo, this.label2, this.txtInput, this.lblResult, this.lstResult });
+            this.ClientSize = new Size(465, 282);
             this.Font = new Font("Tahoma", 9.75F);
             this.RightToLeft = RightToLeft.Yes;
             this.Text = "Regular Expressions in .NET";

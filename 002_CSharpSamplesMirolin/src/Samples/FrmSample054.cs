@@ -13,6 +13,7 @@ namespace CSharpSamples_Mirolin.Samples
         private TextBox txtName;
         private TextBox txtFamily;
         private TextBox txtAge;
+        private Label label1;
         private Button btnAdd;
         private Button btnDelete;
         private DataGridView dataGridView1;
@@ -46,6 +47,10 @@ namespace CSharpSamples_Mirolin.Samples
             this.btnDelete = new Button();
             this.dataGridView1 = new DataGridView();
             this.lblResult = new Label();
+            this.label1 = new Label();
+            this.label1.AutoSize = true;
+            this.label1.Location = new Point(418, 15);
+            this.label1.Text = "نام، نام خانوادگی و سن";
             this.txtName.Location = new Point(312, 12);
             this.txtName.Name = "txtName";
             this.txtName.Size = new Size(100, 23);
@@ -78,8 +83,8 @@ namespace CSharpSamples_Mirolin.Samples
             this.lblResult.Name = "lblResult";
             this.lblResult.Size = new Size(400, 30);
             this.lblResult.TextAlign = ContentAlignment.MiddleCenter;
-            this.Controls.AddRange(new Control[] { this.txtName, this.txtFamily, this.txtAge, this.btnAdd, this.btnDelete, this.dataGridView1, this.lblResult });
-            this.ClientSize = new Size(424, 292);
+            this.Controls.AddRange(new Control[] { this.label1, this.txtName, this.txtFamily, this.txtAge, this.btnAdd, this.btnDelete, this.dataGridView1, this.lblResult });
+            this.ClientSize = new Size(575, 292);
             this.Font = new Font("Tahoma", 9.75F);
             this.RightToLeft = RightToLeft.Yes;
             this.Text = "آشنایی با کنترل دیتا گرید ویو";

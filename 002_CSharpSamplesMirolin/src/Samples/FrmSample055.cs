@@ -16,6 +16,7 @@ namespace CSharpSamples_Mirolin.Samples
         private DataGridView dataGridView1;
         private TextBox txtTitle;
         private TextBox txtAuthor;
+        private Label label1;
         private Button btnUpdate;
         private Button btnDelete;
         private Label lblResult;
@@ -95,6 +96,7 @@ namespace CSharpSamples_Mirolin.Samples
             this.btnUpdate = new Button();
             this.btnDelete = new Button();
             this.lblResult = new Label();
+            this.label1 = new Label();
             this.dataGridView1.AllowUserToAddRows = false;
             this.dataGridView1.Location = new Point(12, 12);
             this.dataGridView1.MultiSelect = false;
@@ -103,6 +105,9 @@ namespace CSharpSamples_Mirolin.Samples
             this.dataGridView1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.dataGridView1.Size = new Size(500, 200);
             this.dataGridView1.SelectionChanged += new EventHandler(this.dataGridView1_SelectionChanged);
+            this.label1.AutoSize = true;
+            this.label1.Location = new Point(518, 223);
+            this.label1.Text = "عنوان و نویسنده";
             this.txtTitle.Location = new Point(312, 220);
             this.txtTitle.Name = "txtTitle";
             this.txtTitle.Size = new Size(200, 23);
@@ -124,8 +129,8 @@ namespace CSharpSamples_Mirolin.Samples
             this.lblResult.Name = "lblResult";
             this.lblResult.Size = new Size(500, 40);
             this.lblResult.TextAlign = ContentAlignment.MiddleCenter;
-            this.Controls.AddRange(new Control[] { this.dataGridView1, this.txtTitle, this.txtAuthor, this.btnUpdate, this.btnDelete, this.lblResult });
-            this.ClientSize = new Size(524, 336);
+            this.Controls.AddRange(new Control[] { this.dataGridView1, this.label1, this.txtTitle, this.txtAuthor, this.btnUpdate, this.btnDelete, this.lblResult });
+            this.ClientSize = new Size(635, 336);
             this.Font = new Font("Tahoma", 9.75F);
             this.RightToLeft = RightToLeft.Yes;
             this.Text = "ویرایش و حذف اطلاعات با استفاده از ADO.NET";

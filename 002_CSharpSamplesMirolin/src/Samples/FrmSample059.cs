@@ -26,6 +26,7 @@ namespace CSharpSamples_Mirolin.Samples
         {
             this.lstResult = new ListBox();
             this.lstResult.Dock = DockStyle.Fill;
+            this.lstResult.HorizontalScrollbar = true;
             this.lstResult.Name = "lstResult";
             this.lstResult.RightToLeft = RightToLeft.No;
             this.Controls.Add(this.lstResult);

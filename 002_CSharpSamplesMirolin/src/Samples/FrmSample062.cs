@@ -13,6 +13,7 @@ namespace CSharpSamples_Mirolin.Samples
         #region Variables
         private TextBox txtFirstNumber;
         private TextBox txtSecondNumber;
+        private Label label1;
         private Button btnAdd;
         private Button btnSubtract;
         private Button btnMultiply;
@@ -56,6 +57,10 @@ namespace CSharpSamples_Mirolin.Samples
             this.btnMultiply = new Button();
             this.btnDivide = new Button();
             this.lblResult = new Label();
+            this.label1 = new Label();
+            this.label1.AutoSize = true;
+            this.label1.Location = new Point(418, 15);
+            this.label1.Text = "عدد اول و عدد دوم";
             this.txtFirstNumber.Location = new Point(212, 12);
             this.txtFirstNumber.Name = "txtFirstNumber";
             this.txtFirstNumber.Size = new Size(200, 23);
@@ -87,8 +92,8 @@ namespace CSharpSamples_Mirolin.Samples
             this.lblResult.Name = "lblResult";
             this.lblResult.Size = new Size(400, 30);
             this.lblResult.TextAlign = ContentAlignment.MiddleCenter;
-            this.Controls.AddRange(new Control[] { this.txtFirstNumber, this.txtSecondNumber, this.btnAdd, this.btnSubtract, this.btnMultiply, this.btnDivide, this.lblResult });
-            this.ClientSize = new Size(424, 120);
+            this.Controls.AddRange(new Control[] { this.label1, this.txtFirstNumber, this.txtSecondNumber, this.btnAdd, this.btnSubtract, this.btnMultiply, this.btnDivide, this.lblResult });
+            this.ClientSize = new Size(545, 120);
             this.Font = new Font("Tahoma", 9.75F);
             this.RightToLeft = RightToLeft.Yes;
             this.Text = "Dynamic-link library - Dll";

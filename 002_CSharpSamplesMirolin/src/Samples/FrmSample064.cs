@@ -13,6 +13,8 @@ namespace CSharpSamples_Mirolin.Samples
         #region Variables
         private TextBox txtPath;
         private TextBox txtContent;
+        private Label label1;
+        private Label label2;
         private Button btnWrite;
         private Button btnAppend;
         private Button btnRead;
@@ -79,11 +81,19 @@ namespace CSharpSamples_Mirolin.Samples
             this.btnAppend = new Button();
             this.btnRead = new Button();
             this.lblResult = new Label();
+            this.label1 = new Label();
+            this.label2 = new Label();
+            this.label1.AutoSize = true;
+            this.label1.Location = new Point(418, 15);
+            this.label1.Text = "مسیر فایل";
             this.txtPath.Location = new Point(12, 12);
             this.txtPath.Name = "txtPath";
             this.txtPath.RightToLeft = RightToLeft.No;
             this.txtPath.Size = new Size(400, 23);
             this.txtPath.Text = "sample.txt";
+            this.label2.AutoSize = true;
+            this.label2.Location = new Point(418, 45);
+            this.label2.Text = "متن";
             this.txtContent.Location = new Point(12, 42);
             this.txtContent.Multiline = true;
             this.txtContent.Name = "txtContent";
@@ -109,8 +119,8 @@ namespace CSharpSamples_Mirolin.Samples
             this.lblResult.Name = "lblResult";
             this.lblResult.Size = new Size(400, 30);
             this.lblResult.TextAlign = ContentAlignment.MiddleCenter;
-            this.Controls.AddRange(new Control[] { this.txtPath, this.txtContent, this.btnWrite, this.btnAppend, this.btnRead, this.lblResult });
-            this.ClientSize = new Size(424, 274);
+            this.Controls.AddRange(new Control[] { this.label1, this.txtPath, this.label2, this.txtContent, this.btnWrite, this.btnAppend, this.btnRead, this.lblResult });
+            this.ClientSize = new Size(500, 274);
             this.Font = new Font("Tahoma", 9.75F);
             this.RightToLeft = RightToLeft.Yes;
             this.Text = "کار با فایلهای متنی در سی شارپ";
