@@ -97,7 +97,7 @@ namespace Tests
                 f.Get<TextBox>("txtValue").Text = "c";
                 Assert.Equal("indexer[2] = c", f.Press("btnSet"));
                 f.Get<TextBox>("txtUpperBound").Text = "-5";
-                Assert.NotEqual("اندیسهای 0 تا -5", f.Press("btnCreate"));
+                Assert.Equal("ساخت آرایه با حد بالای -5 ممکن نیست", f.Press("btnCreate"));
                 f.Get<Button>("btnDo").PerformClick();
                 Assert.Equal(new[] { "0 : ", "1 : ", "2 : c" }, f.Get<ListBox>("lstItems").Items.Cast<string>());
                 f.Get<TextBox>("txtIndex").Text = "3";

@@ -41,9 +41,9 @@ namespace CSharpSamples_Mirolin.Samples
                 upperBound = bound;
                 lblResult.Text = "اندیسهای 0 تا " + upperBound;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                lblResult.Text = ex.Message;
+                lblResult.Text = "ساخت آرایه با حد بالای " + bound + " ممکن نیست";
             }
         }
 
