@@ -39,9 +39,13 @@ namespace CSharpSamples_Mirolin.Samples
                 }
                 lblResult.Text = "متن در فایل " + txtPath.Text + " نوشته شد";
             }
-            catch (Exception ex) when (ex is DirectoryNotFoundException || ex is ArgumentException)
+            catch (DirectoryNotFoundException)
             {
-                ShowPathError(ex);
+                lblResult.Text = "پوشه فایل " + txtPath.Text + " وجود ندارد";
+            }
+            catch (ArgumentException)
+            {
+                lblResult.Text = "مسیر فایل نامعتبر است";
             }
         }
 
@@ -59,18 +63,14 @@ namespace CSharpSamples_Mirolin.Samples
             {
                 lblResult.Text = "فایل " + txtPath.Text + " وجود ندارد";
             }
-            catch (Exception ex) when (ex is DirectoryNotFoundException || ex is ArgumentException)
+            catch (DirectoryNotFoundException)
             {
-                ShowPathError(ex);
-            }
-        }
-
-        private void ShowPathError(Exception ex)
-        {
-            if (ex is ArgumentException)
-                lblResult.Text = "مسیر فایل نامعتبر است";
-            else
                 lblResult.Text = "پوشه فایل " + txtPath.Text + " وجود ندارد";
+            }
+            catch (ArgumentException)
+            {
+                lblResult.Text = "مسیر فایل نامعتبر است";
+            }
         }
 
         private void InitializeComponent()
