@@ -75,6 +75,12 @@ namespace Tests
                     f.Get<Button>("btnAddToList").PerformClick();
                 }
                 Assert.EndsWith(": 12", f.Press("btnDo"));
+                for (int i = 0; i < 3; i++)
+                {
+                    f.Get<TextBox>("txtNumber").Text = "999999999";
+                    f.Get<Button>("btnAddToList").PerformClick();
+                }
+                Assert.EndsWith(": 3000000009", f.Press("btnDo"));
             }
         }
 
@@ -111,6 +117,10 @@ namespace Tests
                 f.Get<PictureBox>("pictureBox1").Image = bmp;
                 f.Get<Button>("btnGetUniqueColors").PerformClick();
                 Assert.Equal(3, f.Get<DataGridView>("dataGridView1").Rows.Count);
+                string notImage = System.IO.Path.GetTempFileName();
+                System.IO.File.WriteAllText(notImage, "not an image");
+                Assert.True(f.PickFile(notImage));
+                Assert.Same(bmp, f.Get<PictureBox>("pictureBox1").Image);
             }
         }
     }

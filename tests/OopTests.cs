@@ -147,6 +147,9 @@ namespace Tests
                 f.Get<TextBox>("txtInt3").Text = "4";
                 f.Get<TextBox>("txtString1").Text = "a";
                 Assert.Equal("ClsGeneric<int> : 1, 2, 4   Sum = 7\nClsGeneric<string> : a, , ", f.Press("btnDo"));
+                foreach (var box in new[] { "txtInt1", "txtInt2", "txtInt3" })
+                    f.Get<TextBox>(box).Text = "2000000000";
+                Assert.Contains("Sum = 6000000000", f.Press("btnDo"));
             }
         }
 

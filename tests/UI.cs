@@ -44,5 +44,33 @@ namespace Tests
             f.Get<Button>(button).PerformClick();
             return f.Get<Control>(result).Text;
         }
+
+        // Picks the file in the window's file dialog as a user would, then closes the message box
+        // that may follow; tells whether one did.
+        public static bool PickFile(this Form f, string path)
+        {
+            bool told = false;
+            var pick = new Timer { Interval = 300 };
+            var close = new Timer { Interval = 300 };
+            pick.Tick += (s, e) =>
+            {
+                pick.Stop();
+                var dialog = Application.OpenForms.Cast<Form>().Last();
+                dialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                close.Start();
+                dialog.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+            };
+            close.Tick += (s, e) =>
+            {
+                close.Stop();
+                var box = Application.OpenForms.Cast<Form>().Last();
+                told = box.Modal;
+                if (told) box.Close();
+            };
+            pick.Start();
+            try { f.Get<Button>("btnSelectImage").PerformClick(); }
+            finally { pick.Dispose(); close.Dispose(); }
+            return told;
+        }
     }
 }

@@ -41,7 +41,7 @@ namespace CSharpSamples_Mirolin.Samples
         private void btnDo_Click(object sender, EventArgs e)
         {
             // An empty list gives a total of 0.
-            int SumNumber = 0;
+            long SumNumber = 0;
             for (int i = 0; i < listBox1.Items.Count; i++)
             {
                 int n = 0;

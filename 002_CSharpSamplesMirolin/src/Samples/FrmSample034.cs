@@ -43,7 +43,7 @@ namespace CSharpSamples_Mirolin.Samples
             texts.Prop2 = txtString2.Text;
             texts.Prop3 = txtString3.Text;
             lblResult.Text = "ClsGeneric<int> : " + numbers.prop1 + ", " + numbers.Prop2 + ", " + numbers.Prop3
-                + "   Sum = " + (numbers.prop1 + numbers.Prop2 + numbers.Prop3)
+                + "   Sum = " + ((long)numbers.prop1 + numbers.Prop2 + numbers.Prop3)
                 + "\nClsGeneric<string> : " + texts.prop1 + ", " + texts.Prop2 + ", " + texts.Prop3;
         }
 

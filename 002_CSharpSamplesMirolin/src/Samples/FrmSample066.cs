@@ -27,7 +27,16 @@ namespace CSharpSamples_Mirolin.Samples
         {
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                picSource.Image = Image.FromFile(openFileDialog1.FileName);
+                try
+                {
+                    Image oldImage = picSource.Image;
+                    picSource.Image = Image.FromFile(openFileDialog1.FileName);
+                    oldImage.Dispose();
+                }
+                catch (OutOfMemoryException)
+                {
+                    MessageBox.Show("فایل انتخاب شده تصویر نیست");
+                }
             }
         }
 

@@ -39,6 +39,7 @@ namespace CSharpSamples_Mirolin.Samples
                     }
                 }
             }
+            bmp1.Dispose();
             // Clear all rows from datagridview.  
             dataGridView1.Rows.Clear();
             int loopCnt = 0;
@@ -59,9 +60,19 @@ namespace CSharpSamples_Mirolin.Samples
         {
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                // The file stays locked while this image is in use. A file that is not an image
-                // throws OutOfMemoryException.
-                pictureBox1.Image = Image.FromFile(openFileDialog1.FileName);
+                // The file stays locked while this image is in use; disposing the image it
+                // replaces frees that one's file. A file that is not an image throws
+                // OutOfMemoryException, and the picture stays as it was.
+                try
+                {
+                    Image oldImage = pictureBox1.Image;
+                    pictureBox1.Image = Image.FromFile(openFileDialog1.FileName);
+                    oldImage.Dispose();
+                }
+                catch (OutOfMemoryException)
+                {
+                    MessageBox.Show("فایل انتخاب شده تصویر نیست");
+                }
             }
         }
 
