@@ -97,9 +97,7 @@ namespace Tests
                 f.Get<ComboBox>("cboEffect").SelectedIndex = 1;
                 f.Get<Button>("btnDo").PerformClick();
                 Assert.Equal(Color.FromArgb(245, 235, 225).ToArgb(), ((Bitmap)f.Get<PictureBox>("picResult").Image).GetPixel(0, 0).ToArgb());
-                string notImage = Path.GetTempFileName();
-                File.WriteAllText(notImage, "not an image");
-                Assert.True(f.PickFile(notImage));
+                Assert.True(f.PickNewFile("not an image"));
                 Assert.Same(bmp, f.Get<PictureBox>("picSource").Image);
             }
         }

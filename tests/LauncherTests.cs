@@ -117,9 +117,7 @@ namespace Tests
                 f.Get<PictureBox>("pictureBox1").Image = bmp;
                 f.Get<Button>("btnGetUniqueColors").PerformClick();
                 Assert.Equal(3, f.Get<DataGridView>("dataGridView1").Rows.Count);
-                string notImage = System.IO.Path.GetTempFileName();
-                System.IO.File.WriteAllText(notImage, "not an image");
-                Assert.True(f.PickFile(notImage));
+                Assert.True(f.PickNewFile("not an image"));
                 Assert.Same(bmp, f.Get<PictureBox>("pictureBox1").Image);
             }
         }

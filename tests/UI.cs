@@ -1,3 +1,4 @@
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using CSharpSamples_Mirolin.OOP;
@@ -45,31 +46,37 @@ namespace Tests
             return f.Get<Control>(result).Text;
         }
 
-        // Picks the file in the window's file dialog as a user would, then closes the message box
-        // that may follow; tells whether one did.
-        public static bool PickFile(this Form f, string path)
+        // Writes the text to a file in a new folder (one without pictures, whose thumbnails would hold
+        // up Mono's dialog), picks that file in the window's file dialog as a user would, then closes
+        // the message box that may follow; tells whether one did.
+        public static bool PickNewFile(this Form f, string text)
         {
+            var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()));
+            string path = Path.Combine(folder.FullName, "picked.txt");
+            File.WriteAllText(path, text);
+            f.Field<OpenFileDialog>("openFileDialog1").InitialDirectory = folder.FullName;
             bool told = false;
-            var pick = new Timer { Interval = 300 };
-            var close = new Timer { Interval = 300 };
-            pick.Tick += (s, e) =>
+            Form dialog = null;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
             {
-                pick.Stop();
-                var dialog = Application.OpenForms.Cast<Form>().Last();
+                var top = Application.OpenForms.Cast<Form>().Last();
+                if (!top.Modal || top == dialog)
+                    return;
+                if (dialog != null)
+                {
+                    told = true;
+                    timer.Stop();
+                    top.Close();
+                    return;
+                }
+                dialog = top;
                 dialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-                close.Start();
                 dialog.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
             };
-            close.Tick += (s, e) =>
-            {
-                close.Stop();
-                var box = Application.OpenForms.Cast<Form>().Last();
-                told = box.Modal;
-                if (told) box.Close();
-            };
-            pick.Start();
+            timer.Start();
             try { f.Get<Button>("btnSelectImage").PerformClick(); }
-            finally { pick.Dispose(); close.Dispose(); }
+            finally { timer.Dispose(); }
             return told;
         }
     }
