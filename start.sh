@@ -2,7 +2,7 @@
 # Builds the program and starts it under Mono; inside Xvfb when there is no display.
 set -eu
 cd "$(dirname "$0")"
-dotnet build 002_CSharpSamplesMirolin/CSharpSamples_Mirolin.csproj -c Release -nologo -v q
+dotnet build CSharpSamples_Mirolin/CSharpSamples_Mirolin.csproj -c Release -nologo -v q
 port=$(python3 -c 'import socket; s=socket.socket(); s.bind(("127.0.0.1", 0)); print(s.getsockname()[1])')
 python3 stubs/sqlserver.py "$port" & pids=$!
 trap 'kill $pids 2>/dev/null' EXIT
@@ -14,4 +14,4 @@ if [ -z "${DISPLAY:-}" ]; then
   export DISPLAY=:$d
   echo "No display: the program runs in Xvfb on DISPLAY=:$d"
 fi
-mono 002_CSharpSamplesMirolin/bin/Release/net48/CSharpSamples_Mirolin.exe
+mono CSharpSamples_Mirolin/bin/Release/net48/CSharpSamples_Mirolin.exe

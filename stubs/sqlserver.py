@@ -10,7 +10,7 @@ INTEGER. Listens on 127.0.0.1 only.  Usage: sqlserver.py PORT
 import os, re, socketserver, sqlite3, struct, sys, threading
 
 HERE = os.path.dirname(os.path.abspath(__file__))
-SCHEMA = os.path.join(HERE, "..", "002_CSharpSamplesMirolin", "Library_DB.sql")
+SCHEMA = os.path.join(HERE, "..", "CSharpSamples_Mirolin", "Library_DB.sql")
 db = sqlite3.connect(":memory:", check_same_thread=False)
 lock = threading.Lock()
 
