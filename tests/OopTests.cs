@@ -209,7 +209,7 @@ namespace Tests
             Assert.Throws<IndexOutOfRangeException>(() => indexer[6]);
             Assert.Throws<IndexOutOfRangeException>(() => indexer[-1] = "x");
             Assert.Null(new ClsGeneric<string>().Prop3);
-            Assert.Equal(0, new ClsGeneric<int>().prop1);
+            Assert.Equal(0, new ClsGeneric<int>().Prop1);
         }
     }
 }

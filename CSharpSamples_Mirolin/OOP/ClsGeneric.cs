@@ -5,23 +5,23 @@ namespace CSharpSamples_Mirolin.OOP
     /// </summary>
     class ClsGeneric<T>
     {
-        private T T1;
-        public T prop1
+        private T _Prop1;
+        public T Prop1
         {
-            get { return T1; }
-            set { this.T1 = value; }
+            get { return _Prop1; }
+            set { this._Prop1 = value; }
         }
-        private T T2;
+        private T _Prop2;
         public T Prop2
         {
-            get { return T2; }
-            set { this.T2 = value; }
+            get { return _Prop2; }
+            set { this._Prop2 = value; }
         }
-        private T T3;
+        private T _Prop3;
         public T Prop3
         {
-            get { return T3; }
-            set { this.T3 = value; }
+            get { return _Prop3; }
+            set { this._Prop3 = value; }
         }
     }
 }

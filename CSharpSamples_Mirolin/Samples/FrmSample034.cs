@@ -35,16 +35,16 @@ namespace CSharpSamples_Mirolin.Samples
             int.TryParse(txtInt2.Text, out n2);
             int.TryParse(txtInt3.Text, out n3);
             ClsGeneric<int> numbers = new ClsGeneric<int>();
-            numbers.prop1 = n1;
+            numbers.Prop1 = n1;
             numbers.Prop2 = n2;
             numbers.Prop3 = n3;
             ClsGeneric<string> texts = new ClsGeneric<string>();
-            texts.prop1 = txtString1.Text;
+            texts.Prop1 = txtString1.Text;
             texts.Prop2 = txtString2.Text;
             texts.Prop3 = txtString3.Text;
-            lblResult.Text = "ClsGeneric<int> : " + numbers.prop1 + ", " + numbers.Prop2 + ", " + numbers.Prop3
-                + "   Sum = " + ((long)numbers.prop1 + numbers.Prop2 + numbers.Prop3)
-                + "\nClsGeneric<string> : " + texts.prop1 + ", " + texts.Prop2 + ", " + texts.Prop3;
+            lblResult.Text = "ClsGeneric<int> : " + numbers.Prop1 + ", " + numbers.Prop2 + ", " + numbers.Prop3
+                + "   Sum = " + ((long)numbers.Prop1 + numbers.Prop2 + numbers.Prop3)
+                + "\nClsGeneric<string> : " + texts.Prop1 + ", " + texts.Prop2 + ", " + texts.Prop3;
         }
 
         private void InitializeComponent()
