@@ -10,14 +10,12 @@ namespace CSharpSamples_Mirolin.OOP
         public int CalculateAdultScore(int second, int target)
         {
             // For example, target 5 and second 10 give 50 - 20 = 30. Results can be negative.
-            int score = (target * 10) - (second * 2);
-            return score;
+            return (target * 10) - (second * 2);
         }
 
         public int CalculateChildScore(int second, int target)
         {
-            int score = (target * 15) - (second);
-            return score;
+            return (target * 15) - second;
         }
     }
 }
