@@ -57,7 +57,7 @@ namespace CSharpSamples_Mirolin.Samples
             this.btnGetUniqueColors.TabIndex = 2;
             this.btnGetUniqueColors.Text = "استخراج رنگهای مورد استفاده در این تصویر";
             this.btnGetUniqueColors.UseVisualStyleBackColor = true;
-            this.btnGetUniqueColors.Click += new System.EventHandler(this.btnGetBitmap_Click);
+            this.btnGetUniqueColors.Click += new System.EventHandler(this.btnGetUniqueColors_Click);
             // 
             // btnSelectImage
             // 

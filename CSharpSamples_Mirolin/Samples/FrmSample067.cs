@@ -18,7 +18,7 @@ namespace CSharpSamples_Mirolin.Samples
         /// Copies the picture into a Bitmap so GetPixel can read it. This expects the picture box
         /// to hold an image.
         /// </summary>
-        private void btnGetBitmap_Click(object sender, EventArgs e)
+        private void btnGetUniqueColors_Click(object sender, EventArgs e)
         {
             // Create Bitmap object using Image of PictureBox.  
             Bitmap bmp1 = new Bitmap(pictureBox1.Image);
