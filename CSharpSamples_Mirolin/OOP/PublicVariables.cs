@@ -1,5 +1,3 @@
-using System.Data.OleDb;
-
 namespace CSharpSamples_Mirolin.OOP
 {
     static class PublicVariables
